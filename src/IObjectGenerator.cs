@@ -12,7 +12,7 @@ public interface IObjectGenerator
     void Clear();
     void SaveTo(SaveFileData saveData, string filename);
     /// <summary>
-    /// The map is a flat list, presumably gameMapWidth times gameMapHeight entries.
+    /// The map is a flat list of gameMapWidth times gameMapHeight entries.
     /// </summary>
     IEnumerator Generate(List<int> gameMap, int gameMapWidth, int gameMapHeight);
     IEnumerator Load(SaveFileData data, string filename);
